@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// them, even though nothing shown here calls them.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Both operands are typed as UnityEngine.Object, so this != binds to the operator declared
