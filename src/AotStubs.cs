@@ -26,18 +26,18 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Typed locals make the compiler pick the UnityEngine.Object overload. Two bare null
             // literals would use plain reference comparison and leave this operator unreferenced.
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
             // A comparison on its own is not a valid C# statement, so the result goes to the
             // discard. The call still has to appear here for the operator to get a native body.
-            _ = (a4_data != data);
+            _ = (left != right);
             // The type arguments must be two UnityEngine.Object parameters and a Boolean result,
             // matching the operator's signature exactly. Any other combination is a separate
             // generic instantiation and would not cover this one. Null is passed because no method
             // needs to be supplied for the closed type to be compiled.
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             // This touches the Invoke overload that takes a target plus both operands.
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             // This touches the Invoke overload that takes only a target. Each overload is its own
             // method and needs its own call here to get native code.
             typed.Invoke(null);
@@ -68,13 +68,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
             // This binds to UnityEngine.Object's == because both operands are typed as
             // UnityEngine.Object.
-            _ = (a4_data == data);
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -83,11 +83,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -107,21 +107,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -139,21 +139,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -171,21 +171,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -204,21 +204,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WheelCollider_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WheelCollider_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -236,21 +236,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoClip_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoClip_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -268,21 +268,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -300,21 +300,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WindZone_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_WindZone_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -335,21 +335,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void ActivateGrabRay_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ActivateGrabRay_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -367,21 +367,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void ActivateTeleportationRay_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ActivateTeleportationRay_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -399,21 +399,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void AnimateHandOnInput_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void AnimateHandOnInput_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -431,21 +431,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void BodySocketInventory_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BodySocketInventory_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -463,21 +463,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void ControllerManager_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ControllerManager_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -495,21 +495,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void BatteryPowerPickup_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void BatteryPowerPickup_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -527,21 +527,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void ChooseLightCookie_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ChooseLightCookie_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -559,21 +559,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void ElectricTorchOnOff_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void ElectricTorchOnOff_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -591,21 +591,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void EmissionMaterialGlassTorchFadeOut_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void EmissionMaterialGlassTorchFadeOut_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -623,21 +623,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Flashlight_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void Flashlight_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         /// <summary>
@@ -657,21 +657,21 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void MenuController_op_Equality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data == data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left == right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void MenuController_op_Inequality()
         {
-            UnityEngine.Object a4_data= null;
-            UnityEngine.Object data= null;
-            _ = (a4_data != data);
+            UnityEngine.Object left= null;
+            UnityEngine.Object right= null;
+            _ = (left != right);
             var typed = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            typed.Invoke(null, a4_data, data);
+            typed.Invoke(null, left, right);
             typed.Invoke(null);
         }
     }
